@@ -198,9 +198,9 @@ public abstract class CoreUnit : MonoBehaviour
 
     void Death() 
     {
-        isAlive = true;
-        mr.enabled = true;
-        navAgent.enabled = true;
+        isAlive = false;
+        mr.enabled = false;
+        navAgent.enabled = false;
         GetComponent<Collider>().enabled = false;
     }
 

@@ -71,7 +71,15 @@ public class Squad : MonoBehaviour
 
     public void SpawnSquad(TerrainSection spawnTerrainSection) 
     {
-
+        // Each unit takes the point PatrolBehaviour would give it in that section.
+        for (int i = 0; i < meleeUnits.Count; i++)
+        {
+            meleeUnits[i].GetComponent<CoreUnit>().SpawnIn(spawnTerrainSection.patrolPoints.GetChild(i).position);
+        }
+        for (int i = 0; i < rangedUnits.Count; i++)
+        {
+            rangedUnits[i].GetComponent<CoreUnit>().SpawnIn(spawnTerrainSection.patrolPoints.GetChild(8 - i).position);
+        }
     }
 
     //This squad has noticed the enemy, everyone initiate combat. called by units themselves

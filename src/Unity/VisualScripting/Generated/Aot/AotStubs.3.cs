@@ -9,7 +9,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// calls and invoker instantiations they contain are present in ahead-of-time compiled builds.
 	/// </summary>
 	[UnityEngine.Scripting.Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Each stub carries its own Preserve, because the attribute on the class keeps the type
