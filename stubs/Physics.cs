@@ -137,7 +137,7 @@ namespace UnityEngine
 
         static IEnumerable<BoxCollider> Active()
         {
-            foreach (BoxCollider box in UnityStandIn.Engine.Components<BoxCollider>())
+            foreach (BoxCollider box in UnityStandIn.Engine.Find<BoxCollider>())
             {
                 if (box.enabled && box.Alive)
                     yield return box;

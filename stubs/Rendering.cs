@@ -18,7 +18,7 @@ namespace UnityEngine
         {
             get
             {
-                foreach (Camera camera in UnityStandIn.Engine.Components<Camera>())
+                foreach (Camera camera in UnityStandIn.Engine.Find<Camera>())
                 {
                     if (camera.enabled && camera.Alive && camera.CompareTag("MainCamera"))
                         return camera;
