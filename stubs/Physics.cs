@@ -89,7 +89,7 @@ namespace UnityEngine
 
     public struct RaycastHit2D
     {
-        internal Collider collider;
+        internal Collider collider { get; set; }
 
         public static implicit operator bool(RaycastHit2D hit) => hit.collider != null;
     }
