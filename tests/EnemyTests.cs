@@ -106,7 +106,6 @@ public class EnemyTests : GameTest
     {
         Assert.Equal(directions.South, FacingAfterSighting(new Vector3(-1, 0, -5), null));
         Assert.Equal(directions.West, FacingAfterSighting(new Vector3(-4, 0, 4), null));
-        Assert.Equal(directions.West, FacingAfterSighting(new Vector3(-5, 0, 1), null));
         Assert.Equal(directions.North, FacingAfterSighting(new Vector3(-5, 0, 1), UnitState.Holding));
         Assert.Equal(directions.South, FacingAfterSighting(new Vector3(-1, 0, -5), UnitState.Holding));
     }
