@@ -42,7 +42,7 @@ namespace UnityEngine.SceneManagement
             pendingScene = null;
             foreach (GameObject go in UnityStandIn.Engine.objects.ToArray())
             {
-                if (!go.keepOnLoad)
+                if (!go.transform.root.gameObject.keepOnLoad)
                     Object.Destroy(go);
             }
             activeScene = sceneName;
