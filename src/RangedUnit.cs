@@ -113,11 +113,11 @@ public class RangedUnit : CoreUnit
             float horDeviation = UnityEngine.Random.Range(-shotDeviation * 2, shotDeviation * 2);
             float verDeviation = UnityEngine.Random.Range(-shotDeviation * 2, shotDeviation * 2);
             Vector3 shootDirection = (currentTarget.transform.position - bulletOrigin.position).normalized;
-            // Yaw turns around world up. The tilt turns around world X, so it bends shots along Z
-            // vertically and barely changes shots along X.
+            // Yaw turns around world up. The tilt turns around the unit's right, which
+            // UpdateMeshFacing keeps level and across the shot, so it bends shots vertically.
             Quaternion quadrant = Quaternion.AngleAxis(horDeviation, Vector3.up);
             shootDirection = quadrant * shootDirection;
-            Quaternion rotateVert = Quaternion.AngleAxis(verDeviation, Vector3.right);
+            Quaternion rotateVert = Quaternion.AngleAxis(verDeviation, transform.right);
             shootDirection = rotateVert * shootDirection;
             //Check hit on player
             RaycastHit hit;
@@ -210,7 +210,7 @@ public class RangedUnit : CoreUnit
             Vector3 shootDirection = (currentTarget.transform.position - bulletOrigin.position).normalized;
             Quaternion quadrant = Quaternion.AngleAxis(horDeviation, Vector3.up);
             shootDirection = quadrant * shootDirection;
-            Quaternion rotateVert = Quaternion.AngleAxis(verDeviation, Vector3.right);
+            Quaternion rotateVert = Quaternion.AngleAxis(verDeviation, transform.right);
             shootDirection = rotateVert * shootDirection;
             //Check hit on player
             RaycastHit hit;

@@ -97,6 +97,8 @@ public class Squad : MonoBehaviour
             rangeU.GetComponent<CoreUnit>().SetTargetToPlayer();
         }
 
+        // Each combat starts its timer afresh, so InitCombatBehaviour gives its opening orders.
+        combatTimer = 0;
         squadState = SquadState.InitiateCombat;
     }
 

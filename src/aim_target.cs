@@ -19,6 +19,7 @@ public class aim_target : MonoBehaviour
     public CrosshairUI crosshairUIScript;
     public StarterAssets.ThirdPersonController tpc;
     private Vector3 targetDirection;
+    private Coroutine canMoveTimer;
     public float a;
     public float b;
     public Transform gunBarrel;
@@ -89,14 +90,14 @@ public class aim_target : MonoBehaviour
             tpc.canMove = false; // starts the movement cooldown
             print("shoot");
             
-            // Movement comes back after a seconds and shooting after b seconds; each shot starts
-            // its own coroutines.
+            // Movement comes back a seconds after the last shot and shooting after b seconds; each
+            // shot starts its own coroutines, and its movement timer replaces one still running.
             StartCanMoveTimer(a);
             StartCanShootTimer(b);
             
-            // The shot starts one unit below the player position and only tests the enemy layer,
-            // up to 100 units.
-            if (Physics.Raycast(new Ray(player.transform.position - Vector3.up, target - (player.transform.position - Vector3.up)), out RaycastHit hitInfo, 100f, enemyLayer))
+            // The shot starts one unit above the player position, level with the aim plane, and
+            // only tests the enemy layer, up to 100 units.
+            if (Physics.Raycast(new Ray(player.transform.position + Vector3.up, target - (player.transform.position + Vector3.up)), out RaycastHit hitInfo, 100f, enemyLayer))
             {
                 hitInfo.collider.gameObject.GetComponent<CoreUnit>().TakeDamage(damage);
                 //hit is on enemy layermask
@@ -111,7 +112,9 @@ public class aim_target : MonoBehaviour
         
     public void StartCanMoveTimer(float duration)
     {
-        StartCoroutine(RunCanMoveTimer(duration));
+        if (canMoveTimer != null)
+            StopCoroutine(canMoveTimer);
+        canMoveTimer = StartCoroutine(RunCanMoveTimer(duration));
     }
     IEnumerator RunCanMoveTimer(float duration)
     {

@@ -129,6 +129,10 @@ public class EnemyTests : GameTest
         Seconds(1);
         Assert.Equal(Squad.SquadState.Patrolling, StateOf(demo.squad));
         Assert.All(demo.units, u => Assert.Equal(UnitState.Patrolling, u.GetState()));
+
+        Run("tap u", "frames 1");
+        Assert.Equal(UnitState.SeekingCover, demo.units[0].GetState());
+        Assert.Equal(UnitState.CoverFiring, demo.units[1].GetState());
     }
 
     [Fact]

@@ -114,6 +114,10 @@ public class PlayerTests : GameTest
         Assert.False(demo.thirdPerson.canMove);
         Seconds(0.15f);
         Assert.True(demo.thirdPerson.canMove);
+
+        // The mouse near the player, on the way to the enemy: the shot still reaches it.
+        Run("mouse 363 288", "hold left", "frames 1", "release left");
+        Assert.Equal(90, Field<float>(demo.units[0], "currentHealth"));
     }
 
     [Fact]
