@@ -3,10 +3,7 @@ using Unity.VisualScripting;
 using UnityEngine;
 using UnityEngine.Networking;
 using UnityEngine.Scripting;
-using Unity.VisualScripting;
-using UnityEngine;
 using UnityEngine.UI;
-using UnityEngine.Scripting;
 #pragma warning disable 219
 #pragma warning disable 414
 namespace Unity.VisualScripting.Generated.Aot {
