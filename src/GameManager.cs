@@ -64,14 +64,14 @@ public class GameManager : MonoBehaviour
     void EnemyTestUpdate()
     {
         // Only the x part is used below; it is negative when U is pressed this frame without I.
-        Vector2 ohgod = Keyboard.current != null
+        Vector2 testInput = Keyboard.current != null
             ? new Vector2((Keyboard.current.uKey.wasPressedThisFrame ? -1 : 0) +
                           (Keyboard.current.iKey.wasPressedThisFrame ? 1 : 0),
                 (Keyboard.current.iKey.wasPressedThisFrame ? -1 : 0) +
                 (Keyboard.current.wKey.wasPressedThisFrame ? 1 : 0))
             : Vector2.zero;
 
-        if (ohgod.x < 0) //spawn the guys
+        if (testInput.x < 0) //spawn the guys
         {
             // Fires once per U press because wasPressedThisFrame is true for one frame only.
             testSquad.OHGODENEMIES();

@@ -115,8 +115,8 @@ public class RangedUnit : CoreUnit
             Vector3 shootDirection = (currentTarget.transform.position - bulletOrigin.position).normalized;
             // Yaw turns around world up. The tilt turns around the unit's right, which
             // UpdateMeshFacing keeps level and across the shot, so it bends shots vertically.
-            Quaternion quadrant = Quaternion.AngleAxis(horDeviation, Vector3.up);
-            shootDirection = quadrant * shootDirection;
+            Quaternion rotateHor = Quaternion.AngleAxis(horDeviation, Vector3.up);
+            shootDirection = rotateHor * shootDirection;
             Quaternion rotateVert = Quaternion.AngleAxis(verDeviation, transform.right);
             shootDirection = rotateVert * shootDirection;
             //Check hit on player
@@ -208,8 +208,8 @@ public class RangedUnit : CoreUnit
             float horDeviation = UnityEngine.Random.Range(-shotDeviation, shotDeviation);
             float verDeviation = UnityEngine.Random.Range(-shotDeviation, shotDeviation);
             Vector3 shootDirection = (currentTarget.transform.position - bulletOrigin.position).normalized;
-            Quaternion quadrant = Quaternion.AngleAxis(horDeviation, Vector3.up);
-            shootDirection = quadrant * shootDirection;
+            Quaternion rotateHor = Quaternion.AngleAxis(horDeviation, Vector3.up);
+            shootDirection = rotateHor * shootDirection;
             Quaternion rotateVert = Quaternion.AngleAxis(verDeviation, transform.right);
             shootDirection = rotateVert * shootDirection;
             //Check hit on player
