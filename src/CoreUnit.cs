@@ -115,10 +115,10 @@ public abstract class CoreUnit : MonoBehaviour
                 currentVector = Vector3.forward;
                 break;
             case (GameManager.directions.South):
-                currentVector = Vector3.forward * (-1);
+                currentVector = Vector3.back;
                 break;
             case (GameManager.directions.West):
-                currentVector = Vector3.right * (-1);
+                currentVector = Vector3.left;
                 break;
             case (GameManager.directions.East):
                 currentVector = Vector3.right;
@@ -164,9 +164,9 @@ public abstract class CoreUnit : MonoBehaviour
 
     /** Function library */
     //Add this unit to squad
-    public void AddToSquad(Squad squa) 
+    public void AddToSquad(Squad squad) 
     {
-        unitSquad = squa;
+        unitSquad = squad;
     }
 
     public void EnterNewSection(TerrainSection newSection)
@@ -229,10 +229,10 @@ public abstract class CoreUnit : MonoBehaviour
         return facingDir;
     }
     //Set unit's patrol point
-    public void SetPatrolPoint(Vector3 loca)
+    public void SetPatrolPoint(Vector3 location)
     {
         // Assigning a patrol point also forces Patrolling, replacing any combat state.
-        navAgent.SetDestination(loca);
+        navAgent.SetDestination(location);
         currentState = UnitState.Patrolling;
     }
 
