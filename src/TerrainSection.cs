@@ -46,34 +46,34 @@ public class TerrainSection : MonoBehaviour
         for (int i = 0; i < coverPoints.childCount; i++)
         {
             CoverPoint cp = coverPoints.GetChild(i).GetComponent<CoverPoint>();
-            float points = 0;   //probably want to come back to this at some point to extend it to have full 360 cover (if they are behind a piller or something)
+            float zpoint = 0;   //probably want to come back to this at some point to extend it to have full 360 cover (if they are behind a piller or something)
             float xpoint = 0;
 
             //compare current cp vector list to the point level of each cover point
             switch (sectionDirection)
             {
                 case GameManager.directions.North:
-                    points = cp.coverDirectionZ;
+                    zpoint = cp.coverDirectionZ;
                     xpoint = cp.coverDirectionX;
                     break;
                 case GameManager.directions.South:
-                    points = -cp.coverDirectionZ;
+                    zpoint = -cp.coverDirectionZ;
                     xpoint = -cp.coverDirectionX;
                     break;
                 case GameManager.directions.East:
-                    points = -cp.coverDirectionX;
+                    zpoint = -cp.coverDirectionX;
                     xpoint = cp.coverDirectionZ;
                     break;
                 case GameManager.directions.West:
-                    points = cp.coverDirectionX;
+                    zpoint = cp.coverDirectionX;
                     xpoint = -cp.coverDirectionZ;
                     break;
             }
             // A zero value on an axis puts the point in neither list for that axis; a point can be
             // in one Z list and one X list at once.
-            if (points == -1) {
+            if (zpoint == -1) {
                 coverPointsSouth.Add(cp);
-            } else if (points == 1)
+            } else if (zpoint == 1)
             {
                 coverPointsNorth.Add(cp);
             }
@@ -258,11 +258,9 @@ public class TerrainSection : MonoBehaviour
             case GameManager.directions.North:
                 for (int i = 0; i < coverPointsNorth.Count; i++)
                 {
-                    // The lists already hold CoverPoint, so GetComponent returns the same
-                    // component type.
-                    if (!coverPointsNorth[i].GetComponent<CoverPoint>().IsOccupied())  //can attach a check line of sight here for perfect enemies lmao
+                    if (!coverPointsNorth[i].IsOccupied())  //can attach a check line of sight here for perfect enemies lmao
                     {
-                        coverPointsNorth[i].GetComponent<CoverPoint>().ToggleOccupied(true);
+                        coverPointsNorth[i].ToggleOccupied(true);
                         return coverPointsNorth[i];
                     }
                 }
@@ -270,9 +268,9 @@ public class TerrainSection : MonoBehaviour
             case GameManager.directions.South:
                 for (int i = 0; i < coverPointsSouth.Count; i++)
                 {
-                    if (!coverPointsSouth[i].GetComponent<CoverPoint>().IsOccupied())
+                    if (!coverPointsSouth[i].IsOccupied())
                     {
-                        coverPointsSouth[i].GetComponent<CoverPoint>().ToggleOccupied(true);
+                        coverPointsSouth[i].ToggleOccupied(true);
                         return coverPointsSouth[i];
                     }
                 }
@@ -280,9 +278,9 @@ public class TerrainSection : MonoBehaviour
             case GameManager.directions.East:
                 for (int i = 0; i < coverPointsEast.Count; i++)
                 {
-                    if (!coverPointsEast[i].GetComponent<CoverPoint>().IsOccupied())
+                    if (!coverPointsEast[i].IsOccupied())
                     {
-                        coverPointsEast[i].GetComponent<CoverPoint>().ToggleOccupied(true);
+                        coverPointsEast[i].ToggleOccupied(true);
                         return coverPointsEast[i];
                     }
                 }
@@ -290,9 +288,9 @@ public class TerrainSection : MonoBehaviour
             case GameManager.directions.West:
                 for (int i = 0; i < coverPointsWest.Count; i++)
                 {
-                    if (!coverPointsWest[i].GetComponent<CoverPoint>().IsOccupied())
+                    if (!coverPointsWest[i].IsOccupied())
                     {
-                        coverPointsWest[i].GetComponent<CoverPoint>().ToggleOccupied(true);
+                        coverPointsWest[i].ToggleOccupied(true);
                         return coverPointsWest[i];
                     }
                 }
@@ -308,6 +306,6 @@ public class TerrainSection : MonoBehaviour
         if (!other.CompareTag("Enemy"))
             return;
         // Only colliders tagged Enemy are passed on, and they must have a CoreUnit.
-        other.transform.GetComponent<CoreUnit>().EnterNewSection(this.gameObject.GetComponent<TerrainSection>());
+        other.transform.GetComponent<CoreUnit>().EnterNewSection(this);
     }
 }
